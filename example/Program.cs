@@ -48,7 +48,7 @@ class Program
 
         foreach (var callout in callouts)
             callout.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"btnSave\")", "ILBO0009", callout.GetType().Name + " could not save");
-        foreach (var message in manager.Messages.Messages)
+        foreach (var message in manager.MessageObject.Messages)
             Console.WriteLine("message: " + string.Join(", ", message));
     }
 

@@ -67,11 +67,11 @@ namespace Ramco.VW.RT.Web.Core
     /// </summary>
     public class SessionManager : ISessionManager
     {
-        public readonly MessageObject Messages = new MessageObject();
+        public readonly MessageObject MessageObject = new MessageObject();
 
         public IMessage GetMessageObject()
         {
-            return Messages;
+            return MessageObject;
         }
     }
 }

@@ -211,7 +211,7 @@ public class CalloutTests
         {
             new[] { "ILBO0011", "first", "ep_ui_prf : PreProcess1()", "", "5" },
             new[] { "ILBO0004", "second", "ep_ui_prf : GetControl(sControlID = \"btnSave\")", "", "5" },
-        }, manager.Messages.Messages);
+        }, manager.MessageObject.Messages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -231,7 +231,7 @@ public class CalloutTests
         {
             HttpContext.Current = null;
         }
-        Assert.Empty(manager.Messages.Messages);
+        Assert.Empty(manager.MessageObject.Messages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
