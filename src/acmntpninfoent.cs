@@ -54,8 +54,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exx)
             {
@@ -153,8 +152,7 @@ namespace acmntpninfo_
             {
                 // The value 1 matches the single-instance default. A value of 0 would tell a
                 // caller there is nothing to read.
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -300,8 +298,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = true;
-                return val;
+                return true;
             }
             catch (Exception exx)
             {
@@ -779,8 +776,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exGetDataItemException)
             {
@@ -793,8 +789,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exGetDataItemException)
             {
@@ -808,8 +803,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exGetDataItemException)
             {
@@ -822,8 +816,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exGetDataItemException)
             {
@@ -837,8 +830,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exGetDataItemException)
             {
@@ -851,8 +843,7 @@ namespace acmntpninfo_
         {
             try
             {
-                string sDataItem = "";
-                return sDataItem;
+                return "";
             }
             catch (Exception exGetDataItemException)
             {
@@ -870,8 +861,7 @@ namespace acmntpninfo_
         {
             try
             {
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exGetDataItemInstancesException)
             {
@@ -884,8 +874,7 @@ namespace acmntpninfo_
         {
             try
             {
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exGetDataItemInstancesException)
             {
@@ -899,8 +888,7 @@ namespace acmntpninfo_
         {
             try
             {
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exGetDataItemInstancesException)
             {
@@ -913,8 +901,7 @@ namespace acmntpninfo_
         {
             try
             {
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exGetDataItemInstancesException)
             {
@@ -928,8 +915,7 @@ namespace acmntpninfo_
         {
             try
             {
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exGetDataItemInstancesException)
             {
@@ -942,8 +928,7 @@ namespace acmntpninfo_
         {
             try
             {
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception exGetDataItemInstancesException)
             {
@@ -1690,8 +1675,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1703,8 +1687,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1717,8 +1700,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1730,8 +1712,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1744,8 +1725,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1757,8 +1737,7 @@ namespace acmntpninfo_
         {
             try
             {
-                object val = null;
-                return val;
+                return null;
             }
             catch (Exception exx)
             {
