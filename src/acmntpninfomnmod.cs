@@ -122,8 +122,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -139,8 +138,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0006", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -998,8 +996,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // Returning false lets the caller see the failure through the result rather than
                 // through an exception.
                 return false;
@@ -1016,8 +1013,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1037,8 +1033,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1054,8 +1049,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1071,8 +1065,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1088,8 +1081,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1108,8 +1100,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1125,8 +1116,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1142,8 +1132,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1159,8 +1148,7 @@ namespace acmntpninfo_
             }
             catch (Exception ex)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", ex.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1178,8 +1166,7 @@ namespace acmntpninfo_
             }
             catch (Exception exp)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", exp.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exp.Message);
                 return false;
             }
         }
@@ -1194,8 +1181,7 @@ namespace acmntpninfo_
             }
             catch (Exception exp)
             {
-                string[] msgparam = new string[] { "acmntpninfomnmod : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(msgparam), "ILBO0009", exp.Message);
+                FillMessageObject("acmntpninfomnmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exp.Message);
                 return false;
             }
         }
